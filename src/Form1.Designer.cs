@@ -30,7 +30,7 @@ namespace IsvakHelperTest
         /// </summary>
         private void InitializeComponent()
         {
-            this.label1 = new System.Windows.Forms.Label();
+            this.verbosityLabel = new System.Windows.Forms.Label();
             this.proxyAddressLabel = new System.Windows.Forms.Label();
             this.proxyPortLabel = new System.Windows.Forms.Label();
             this.proxyLoginLabel = new System.Windows.Forms.Label();
@@ -52,14 +52,14 @@ namespace IsvakHelperTest
             this.groupBoxProxyAuth.SuspendLayout();
             this.SuspendLayout();
             // 
-            // label1
+            // verbosityLabel
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(12, 15);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(89, 13);
-            this.label1.TabIndex = 0;
-            this.label1.Text = "Podrobnosti chyb";
+            this.verbosityLabel.AutoSize = true;
+            this.verbosityLabel.Location = new System.Drawing.Point(12, 15);
+            this.verbosityLabel.Name = "verbosityLabel";
+            this.verbosityLabel.Size = new System.Drawing.Size(89, 13);
+            this.verbosityLabel.TabIndex = 0;
+            this.verbosityLabel.Text = "Podrobnosti chyb";
             // 
             // proxyAddressLabel
             // 
@@ -270,7 +270,7 @@ namespace IsvakHelperTest
             this.Controls.Add(this.comboBoxVerbosity);
             this.Controls.Add(this.proxyPortLabel);
             this.Controls.Add(this.proxyAddressLabel);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.verbosityLabel);
             this.Name = "Form1";
             this.Text = "Test komunikace";
             this.Load += new System.EventHandler(this.Form1_Load);
@@ -283,7 +283,7 @@ namespace IsvakHelperTest
 
         #endregion
 
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label verbosityLabel;
         private System.Windows.Forms.Label proxyAddressLabel;
         private System.Windows.Forms.Label proxyPortLabel;
         private System.Windows.Forms.Label proxyLoginLabel;
