@@ -209,9 +209,7 @@ namespace IsvakHelperTest
             // 
             // resultBox
             // 
-            this.resultBox.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
-            | System.Windows.Forms.AnchorStyles.Left) 
-            | System.Windows.Forms.AnchorStyles.Right)));
+            this.resultBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.resultBox.Location = new System.Drawing.Point(349, 12);
             this.resultBox.Name = "resultBox";
             this.resultBox.ReadOnly = true;
