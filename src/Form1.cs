@@ -102,10 +102,9 @@ namespace IsvakHelperTest
 				//tady se pokusím zjistit, zda je použita proxy server
 				try
 				{
-                    IWebProxy proxy = WebRequest.DefaultWebProxy;
                     // Proxy authentication is offered only when the system proxy handles the
                     // service host.
-                    if (!proxy.IsBypassed(new Uri("https://fileservice.example/")))
+                    if (!WebRequest.DefaultWebProxy.IsBypassed(new Uri("https://fileservice.example/")))
 						groupBoxProxyAuth.Enabled = true;
 					else
 						groupBoxProxyAuth.Enabled = false;
